@@ -1,5 +1,6 @@
-// A plain stand-in for Visual Scripting's API: the two invoker shapes that the stubs close over,
-// each calling the static method it wraps, or nothing when none is wrapped.
+// A plain stand-in for the engine's API, from its Visual Scripting package: the two invoker shapes
+// that the stubs close over, each calling the static method it wraps, or nothing when none is
+// wrapped.
 using System.Reflection;
 
 namespace Unity.VisualScripting
