@@ -657,8 +657,8 @@ namespace Unity.VisualScripting.Generated.Aot {
 
 	[Preserve]
 	public static void TMPro_TextMeshProUGUI_op_Equality() {
-		// This is the last entry in the region. Its != stub is the first one in AotStubs.4.cs, so
-		// only the operators named here are kept through this file.
+		// This is the last entry in the region. Its != stub is the first one in
+		// AotStubs.TextMeshPro.cs, so only the operators named here are kept through this file.
 		UnityEngine.Object tmpro_textmeshprougui_op_equality_arg0 = default(TMPro.TextMeshProUGUI);
 		UnityEngine.Object tmpro_textmeshprougui_op_equality_arg1 = default(TMPro.TextMeshProUGUI);
 		var _ = tmpro_textmeshprougui_op_equality_arg0 == tmpro_textmeshprougui_op_equality_arg1;
