@@ -29,13 +29,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			// ahead-of-time compiler produce native code for StaticFunctionInvoker<Object, Object,
 			// bool>. Without this, a graph node calling the operator through reflection would have
 			// no compiled instantiation to run.
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
 			// Calling the overload that takes explicit arguments roots the typed invoke path for
 			// two Object parameters.
-			i12.Invoke(default, x0, x1);
+			invoker.Invoke(default, x0, x1);
 			// The single-argument overload is a separate method on the same generic type and must
 			// be referenced on its own to be compiled for these type arguments.
-			i12.Invoke(default);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -48,11 +48,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)x0;
 			// This two-type-argument instantiation is the one the truth test needs, so it stays
 			// distinct from the three-argument form used by the comparison stubs.
-			var i8 = new StaticFunctionInvoker<Object, bool>(default);
+			var invoker = new StaticFunctionInvoker<Object, bool>(default);
 			// This overload roots the path that receives the single Object argument.
-			i8.Invoke(default, x0);
+			invoker.Invoke(default, x0);
 			// This overload is referenced separately so it is also compiled for <Object, bool>.
-			i8.Invoke(default);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -63,9 +63,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Unity's == treats a null reference and a destroyed object as equal. Two nulls give
 			// true here.
 			_ = x0 == x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -74,9 +74,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 != x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -84,9 +84,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object x0 = null;
 			_ = (bool)x0;
-			var i8 = new StaticFunctionInvoker<Object, bool>(default);
-			i8.Invoke(default, x0);
-			i8.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, bool>(default);
+			invoker.Invoke(default, x0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -95,9 +95,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 == x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -106,9 +106,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 != x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -116,9 +116,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object x0 = null;
 			_ = (bool)x0;
-			var i8 = new StaticFunctionInvoker<Object, bool>(default);
-			i8.Invoke(default, x0);
-			i8.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, bool>(default);
+			invoker.Invoke(default, x0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -127,9 +127,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 == x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -138,9 +138,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 != x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -148,9 +148,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object x0 = null;
 			_ = (bool)x0;
-			var i8 = new StaticFunctionInvoker<Object, bool>(default);
-			i8.Invoke(default, x0);
-			i8.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, bool>(default);
+			invoker.Invoke(default, x0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -159,9 +159,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 == x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -170,9 +170,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 != x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		/// <summary>
@@ -184,9 +184,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object x0 = null;
 			_ = (bool)x0;
-			var i8 = new StaticFunctionInvoker<Object, bool>(default);
-			i8.Invoke(default, x0);
-			i8.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, bool>(default);
+			invoker.Invoke(default, x0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -195,9 +195,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 == x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -206,9 +206,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 != x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		/// <summary>
@@ -220,9 +220,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object x0 = null;
 			_ = (bool)x0;
-			var i8 = new StaticFunctionInvoker<Object, bool>(default);
-			i8.Invoke(default, x0);
-			i8.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, bool>(default);
+			invoker.Invoke(default, x0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -231,9 +231,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 == x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -242,9 +242,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 != x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -252,9 +252,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object x0 = null;
 			_ = (bool)x0;
-			var i8 = new StaticFunctionInvoker<Object, bool>(default);
-			i8.Invoke(default, x0);
-			i8.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, bool>(default);
+			invoker.Invoke(default, x0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -263,9 +263,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 == x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -274,9 +274,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 != x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -284,9 +284,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object x0 = null;
 			_ = (bool)x0;
-			var i8 = new StaticFunctionInvoker<Object, bool>(default);
-			i8.Invoke(default, x0);
-			i8.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, bool>(default);
+			invoker.Invoke(default, x0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -295,9 +295,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 == x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -306,9 +306,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 != x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		/// <summary>
@@ -323,9 +323,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// matches the engine-type stubs and does not refer to CamaraController itself.
 			Object x0 = null;
 			_ = (bool)x0;
-			var i8 = new StaticFunctionInvoker<Object, bool>(default);
-			i8.Invoke(default, x0);
-			i8.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, bool>(default);
+			invoker.Invoke(default, x0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -334,9 +334,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 == x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -345,9 +345,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 != x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		/// <summary>
@@ -360,9 +360,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object x0 = null;
 			_ = (bool)x0;
-			var i8 = new StaticFunctionInvoker<Object, bool>(default);
-			i8.Invoke(default, x0);
-			i8.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, bool>(default);
+			invoker.Invoke(default, x0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -371,9 +371,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 == x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -382,9 +382,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 != x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -392,9 +392,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object x0 = null;
 			_ = (bool)x0;
-			var i8 = new StaticFunctionInvoker<Object, bool>(default);
-			i8.Invoke(default, x0);
-			i8.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, bool>(default);
+			invoker.Invoke(default, x0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -403,9 +403,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 == x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -414,9 +414,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 != x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		/// <summary>
@@ -428,9 +428,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object x0 = null;
 			_ = (bool)x0;
-			var i8 = new StaticFunctionInvoker<Object, bool>(default);
-			i8.Invoke(default, x0);
-			i8.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, bool>(default);
+			invoker.Invoke(default, x0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -439,9 +439,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 == x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -450,9 +450,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 != x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		/// <summary>
@@ -464,9 +464,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object x0 = null;
 			_ = (bool)x0;
-			var i8 = new StaticFunctionInvoker<Object, bool>(default);
-			i8.Invoke(default, x0);
-			i8.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, bool>(default);
+			invoker.Invoke(default, x0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -475,9 +475,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 == x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -486,9 +486,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 != x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -496,9 +496,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object x0 = null;
 			_ = (bool)x0;
-			var i8 = new StaticFunctionInvoker<Object, bool>(default);
-			i8.Invoke(default, x0);
-			i8.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, bool>(default);
+			invoker.Invoke(default, x0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -507,9 +507,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 == x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -518,9 +518,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 != x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -528,9 +528,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object x0 = null;
 			_ = (bool)x0;
-			var i8 = new StaticFunctionInvoker<Object, bool>(default);
-			i8.Invoke(default, x0);
-			i8.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, bool>(default);
+			invoker.Invoke(default, x0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -539,9 +539,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 == x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -550,9 +550,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 != x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		/// <summary>
@@ -565,9 +565,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object x0 = null;
 			_ = (bool)x0;
-			var i8 = new StaticFunctionInvoker<Object, bool>(default);
-			i8.Invoke(default, x0);
-			i8.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, bool>(default);
+			invoker.Invoke(default, x0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -576,9 +576,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 == x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -587,9 +587,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 != x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -597,9 +597,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object x0 = null;
 			_ = (bool)x0;
-			var i8 = new StaticFunctionInvoker<Object, bool>(default);
-			i8.Invoke(default, x0);
-			i8.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, bool>(default);
+			invoker.Invoke(default, x0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -608,9 +608,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 == x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -619,9 +619,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 != x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -629,9 +629,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object x0 = null;
 			_ = (bool)x0;
-			var i8 = new StaticFunctionInvoker<Object, bool>(default);
-			i8.Invoke(default, x0);
-			i8.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, bool>(default);
+			invoker.Invoke(default, x0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -640,9 +640,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 == x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -651,9 +651,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 != x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -661,9 +661,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object x0 = null;
 			_ = (bool)x0;
-			var i8 = new StaticFunctionInvoker<Object, bool>(default);
-			i8.Invoke(default, x0);
-			i8.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, bool>(default);
+			invoker.Invoke(default, x0);
+			invoker.Invoke(default);
 		}
 
 		/// <summary>
@@ -676,9 +676,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object x0 = null;
 			Object x1 = null;
 			_ = x0 == x1;
-			var i12 = new StaticFunctionInvoker<Object, Object, bool>(default);
-			i12.Invoke(default, x0, x1);
-			i12.Invoke(default);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
+			invoker.Invoke(default, x0, x1);
+			invoker.Invoke(default);
 		}
 	}
 }
